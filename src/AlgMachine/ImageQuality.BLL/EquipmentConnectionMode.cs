@@ -1,0 +1,10 @@
+namespace SI.ControllerMode
+{
+    public enum EquipmentConnectionMode
+    {
+        Offline,
+        Online,
+        Stand_alone,
+        isoverlay0170
+    }
+}

@@ -1,0 +1,6 @@
+namespace ProtocalLibComomon.IQCommand
+{
+    public interface IImageQualityCommand
+    {
+    }
+}

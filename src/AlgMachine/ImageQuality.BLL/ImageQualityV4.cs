@@ -1,0 +1,6 @@
+namespace ProtocalLibComomon.IQCommand
+{
+    public class ImageQualityV4 : IImageQualityCommand
+    {
+    }
+}

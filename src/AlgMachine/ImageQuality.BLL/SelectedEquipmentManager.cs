@@ -1,0 +1,7 @@
+namespace SI.ControllerMode.Equipment
+{
+    public class SelectedEquipmentManager
+    {
+        public EquipmentConnectionMode SelectedEquipmentConnectionMode { get; set; }
+    }
+}
