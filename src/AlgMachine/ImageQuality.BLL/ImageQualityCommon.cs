@@ -1,4 +1,3 @@
-using ProtocalLibComomon;
 using Singleton;
 using SI.ControllerMode.Equipment;
 using ProtocalLibComomon.IQCommand;
